@@ -1,0 +1,115 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlServerCe;
+using WelvaNex.WSOtomasyon;
+
+namespace WelvaNex
+{
+    public partial class frmAnaMenu : Form
+    {
+        WSOtomasyon.WebService ws = new WSOtomasyon.WebService();
+
+        public frmAnaMenu()
+        {
+            InitializeComponent();
+        }
+
+        private void btnSayimaGec_Click(object sender, EventArgs e)
+        {
+            WelvaNex.frmDepoSayim fm = new frmDepoSayim();
+            fm.Show();
+        }
+
+        private void btnKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnDBGuncelle_Click(object sender, EventArgs e)
+        {
+            frmKurulum fm = new frmKurulum();
+            fm.Show();
+        }
+
+        private void btnYarimEvraklariGonder_Click(object sender, EventArgs e)
+        {
+            SayimEvraginiAktar();
+        }
+
+        private void SayimEvraginiAktar()
+        {
+            #region
+            bool wbosrvTest = Islemler.WebServisBaglantiTesti();
+            if (wbosrvTest == false)
+            {
+                MessageBox.Show("Sistem ile bağlantı kurulamıyor." + '\n' + "İşlem yapamazsınız!");
+                return;
+            }
+            #endregion
+
+            Cursor.Current = Cursors.WaitCursor;
+            SqlCeConnection conn = new SqlCeConnection(WelvaNex.frmGiris.connectionStringCESirket);
+            try
+            {
+                conn.Open();
+                string strSql = "";
+                strSql = "SELECT * FROM SAYIM " 
+                        + " WHERE  AKTARILDI=0 AND ONAY=1";
+                SqlCeCommand sqlcmd = new SqlCeCommand(strSql, conn);
+                SqlCeDataReader Reader = sqlcmd.ExecuteReader();
+
+                while (Reader.Read())
+                {
+                    string barkod = "";
+                    string adres = "";                    
+                    string depo = "";
+                    string evraksira = "";
+                    barkod = Reader["BARKOD"].ToString(); 
+                    adres = Reader["ADRESKODU"].ToString();        
+                    depo = Reader["DEPOKODU"].ToString(); 
+                    evraksira = Reader["EVRAKSIRA"].ToString();
+
+                    string tarih1 = string.Format("{0:yyyy-MM-dd}", Reader["TARIH"]);
+                    DateTime dttarih = DateTime.Parse(tarih1);
+
+                    string ret;
+                    do
+                    {
+                        ret = ws.OffLineSayimAktar(
+                            WelvaNex.frmGiris.terminalNo,
+                            WelvaNex.frmGiris.kullaniciAdi,
+                            WelvaNex.frmGiris.sifre,
+                            evraksira,
+                            barkod,
+                            depo,
+                            adres,
+                            dttarih, 1/*miktar*/);
+                    } while (ret == "-1");
+                };
+
+                Reader.Close();
+                conn.Close();
+                conn.Dispose();
+            }
+            catch
+            {
+                conn.Close();
+                conn.Dispose();
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
+        private void frmAnaMenu_Load(object sender, EventArgs e)
+        {
+            ws.Url = frmGiris.WebServisUrl;
+        }
+
+        private void txtSifre_TextChanged(object sender, EventArgs e)
+        {
+            if (this.txtSifre.Text == "7280")
+                this.btnDBGuncelle.Visible = true;
+            else
+                this.btnDBGuncelle.Visible = false;
+        }
+    }
+}
