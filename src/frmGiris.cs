@@ -329,8 +329,8 @@ namespace WelvaNex
 
         #endregion
 
-        public static string kurulumPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + @"\mobilteg.ini";
-        public static string terminalDosyasi = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + @"\terminal.ini";
+        public static string kurulumPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\mobilteg.ini";
+        public static string terminalDosyasi = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\terminal.ini";
         public static string terminalNo = "";
         public static string programAdi = "Norvelia Depo Otomasyonu";
         public static string kullaniciAdi = "";

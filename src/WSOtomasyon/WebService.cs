@@ -6,6 +6,9 @@ namespace WelvaNex.WSOtomasyon {
     using System.Xml.Serialization;
     
     
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="WebServiceSoap", Namespace="http://tempuri.org/")]
     public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokHarKaydetIrsaliyeVeDAT", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -430,6 +433,48 @@ namespace WelvaNex.WSOtomasyon {
         public string[] EndStokHarKaydetIrsaliyeVeDATNakliye(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/veriTabaniAdi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string veriTabaniAdi() {
+            object[] results = this.Invoke("veriTabaniAdi", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KullaniciGirisKontrol", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool KullaniciGirisKontrol(string kullaniciAdi, string sifre) {
+            object[] results = this.Invoke("KullaniciGirisKontrol", new object[] {
+                        kullaniciAdi,
+                        sifre});
+            return ((bool)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KullaniciYetkileriniYukle", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet KullaniciYetkileriniYukle(string kullaniciAdi) {
+            object[] results = this.Invoke("KullaniciYetkileriniYukle", new object[] {
+                        kullaniciAdi});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KurulumVerileriniYukle", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet KurulumVerileriniYukle() {
+            object[] results = this.Invoke("KurulumVerileriniYukle", new object[0]);
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/OffLineSayimAktar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string OffLineSayimAktar(string terminalNo, string kullaniciAdi, string sifre, string evrakSira, string barkod, string depoKodu, string adresKodu, System.DateTime tarih, int miktar) {
+            object[] results = this.Invoke("OffLineSayimAktar", new object[] {
+                        terminalNo,
+                        kullaniciAdi,
+                        sifre,
+                        evrakSira,
+                        barkod,
+                        depoKodu,
+                        adresKodu,
+                        tarih,
+                        miktar});
+            return ((string)(results[0]));
         }
     }
 }
