@@ -306,7 +306,7 @@ namespace WelvaNex
 					lblSonOkutulanBarkod.Text="";
 					txtHizliAdresKodu.Focus();
 				} else {
-					MessageBox.Show("Hatalı Sayım Miktari Girişi.Kalan Hakkınız : "+(3-denemeSayisi));
+					MessageBox.Show("Hatalı Sayım Miktari Girişi.Kalan Hakkınız : "+(2-denemeSayisi));
 				}
 			}
 		}

@@ -61,9 +61,9 @@ namespace WelvaNex
             // 
             // btnKapat
             // 
-            this.btnKapat.Location = new System.Drawing.Point(17, 242);
+            this.btnKapat.Location = new System.Drawing.Point(17, 240);
             this.btnKapat.Name = "btnKapat";
-            this.btnKapat.Size = new System.Drawing.Size(198, 20);
+            this.btnKapat.Size = new System.Drawing.Size(198, 29);
             this.btnKapat.TabIndex = 1;
             this.btnKapat.Text = "Kapat";
             this.btnKapat.Click += new System.EventHandler(this.btnKapat_Click);
