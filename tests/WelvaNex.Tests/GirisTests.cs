@@ -135,11 +135,15 @@ namespace WelvaNex.Tests
                 TextBox kullanici = Alan<TextBox>(frm, "txtKullaniciAdi");
                 TextBox sifre = Alan<TextBox>(frm, "txtSifre");
                 Label mesaj = Alan<Label>(frm, "lblMesaj");
+                frm.Show();
+                kullanici.Text = "";
                 sifre.Text = "4321";
                 Cagir(frm, "btnGiris_Click");
+                Assert.True(kullanici.Focused);
                 kullanici.Text = "ahmet";
                 sifre.Text = "";
                 Cagir(frm, "btnGiris_Click");
+                Assert.True(sifre.Focused);
                 Assert.Equal("Kullanıcı Adı ve Şifrenizi giriniz.", mesaj.Text);
                 sifre.Text = "1111";
                 Cagir(frm, "btnGiris_Click");
