@@ -44,7 +44,7 @@ namespace WelvaNex
                 txtIpAdresi.Text = frmGiris.WebServisUrl.Replace("http://", "").Replace("/","").Replace("WSOtomasyonV16V2", "").Replace("WSOtomasyon", "").Replace("WebService.asmx", "");
                 txtTerminalID.Text = frmGiris.terminalNo;
                 txtProgramAdi.Text = frmGiris.programAdi;
-                txtDatabaseYolu.Text = frmGiris.dbKlasorYolu;
+                txtDatabaseYolu.Text = System.Text.RegularExpressions.Regex.Replace(frmGiris.dbKlasorYolu, @"\\NORVELIADB\\$", "");
             }
             catch
             {
@@ -82,7 +82,7 @@ namespace WelvaNex
             frmGiris.WebServisUrl = kaydetTxtAdres;
             frmGiris.terminalNo = kaydetTxtTerminal;
             frmGiris.programAdi = txtProgramAdi.Text;
-            frmGiris.dbKlasorYolu = txtDatabaseYolu.Text;
+            frmGiris.dbKlasorYolu = txtDatabaseYolu.Text + @"\" + "NORVELIADB" + @"\";
             tw.Close();
             tw = null;
             MessageBox.Show("Ayarlar Başarı ile kaydedildi. Program kapatılacaktır tekrar giriş yapınız.");

@@ -57,24 +57,27 @@ namespace WelvaNex.Tests
         }
 
         [Fact]
-        public void Ayarlar_adresi_gosterir_ve_kaydeder()
+        public void Ayarlar_adresi_gosterir_ve_kaydeder_veritabani_klasorunu_korur()
         {
             Hazirla();
+            using (frmGiris giris = new frmGiris()) giris.iniOku();
             using (frmIni frm = new frmIni())
             using (Diyaloglar diyaloglar = new Diyaloglar())
             {
                 frm.Show();
                 TextBox adres = Alan<TextBox>(frm, "txtIpAdresi");
                 Assert.Equal(new Uri(Url).Authority, adres.Text);
+                Assert.Equal(kok, Alan<TextBox>(frm, "txtDatabaseYolu").Text);
                 adres.Text = "127.0.0.1:9999";
                 Alan<intTextBox>(frm, "txtTerminalID").Text = "7";
                 Cagir(frm, "pictureBoxKaydet_Click");
                 Assert.Single(diyaloglar.gorulenler);
             }
             string[] satirlar = File.ReadAllLines(frmGiris.kurulumPath);
-            Assert.Equal(new[] { "http://127.0.0.1:9999/WSOtomasyonV16V2/WebService.asmx", "7", "Norvelia Depo Otomasyonu", kok + @"\NORVELIADB\" }, satirlar);
+            Assert.Equal(new[] { "http://127.0.0.1:9999/WSOtomasyonV16V2/WebService.asmx", "7", "Norvelia Depo Otomasyonu", kok }, satirlar);
             Assert.Equal(satirlar[0], frmGiris.WebServisUrl);
             Assert.Equal("7", frmGiris.terminalNo);
+            Assert.Equal(kok + @"\NORVELIADB\", frmGiris.dbKlasorYolu);
         }
 
         [Fact]
