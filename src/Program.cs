@@ -179,6 +179,12 @@ namespace WelvaNex
                         DIGER_DEPO_FIYAT_GOR = int.Parse(row["IZIN"].ToString());
                      else if (row["MODULKODU"].ToString().ToUpper() == "DIGER_DEPO_STOK_GOR")
                         DIGER_DEPO_STOK_GOR = int.Parse(row["IZIN"].ToString());
+                    else if (row["MODULKODU"].ToString().ToUpper() == "DEPOLAR_ARASI_NAKLIYE_KONTROLLU")
+                        DEPOLAR_ARASI_NAKLIYE_KONTROLLU = int.Parse(row["IZIN"].ToString());
+                    else if (row["MODULKODU"].ToString().ToUpper() == "DEPOLAR_ARASI_NAKLIYE_KONTROLSUZ")
+                        DEPOLAR_ARASI_NAKLIYE_KONTROLSUZ = int.Parse(row["IZIN"].ToString());
+                    else if (row["MODULKODU"].ToString().ToUpper() == "DEPOLAR_ARASI_NAKLIYE_KABUL")
+                        DEPOLAR_ARASI_NAKLIYE_KABUL = int.Parse(row["IZIN"].ToString());
                     else if (row["MODULKODU"].ToString().ToUpper() == "AYARLAR")
                         AYARLAR = int.Parse(row["IZIN"].ToString());
                     else if (row["MODULKODU"].ToString().ToUpper() == "ETICARET_SIPARIS_HAZIRLAMA")

@@ -57,14 +57,16 @@ namespace WelvaNex.Tests
         {
             frmGiris.kullaniciAdi = "ahmet";
             KullaniciYetkileri.FIYAT_GOR = 0;
-            DataSet ds = Yetkiler(new[] { "SAYIM", "1", "3", "A" }, new[] { "ESKI_MODUL", "5", "4", "B" }, new[] { "FIYAT_GOR", "1", "7", "C" }, new[] { "SAYIM", "0", "9", "D" });
-            ds.Tables[0].Rows[3].Delete();
+            DataSet ds = Yetkiler(new[] { "SAYIM", "1", "3", "A" }, new[] { "ESKI_MODUL", "5", "4", "B" }, new[] { "DEPOLAR_ARASI_NAKLIYE_KONTROLLU", "1", "4", "B" },
+                new[] { "DEPOLAR_ARASI_NAKLIYE_KONTROLSUZ", "2", "4", "B" }, new[] { "DEPOLAR_ARASI_NAKLIYE_KABUL", "3", "4", "B" }, new[] { "FIYAT_GOR", "1", "7", "C" }, new[] { "SAYIM", "0", "9", "D" });
+            ds.Tables[0].Rows[6].Delete();
             TekCevap(ds);
 
             KullaniciYetkileri.KullaniciYetkileriniYukle();
 
             Assert.Equal(1, KullaniciYetkileri.SAYIM);
             Assert.Equal(1, KullaniciYetkileri.FIYAT_GOR);
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { KullaniciYetkileri.DEPOLAR_ARASI_NAKLIYE_KONTROLLU, KullaniciYetkileri.DEPOLAR_ARASI_NAKLIYE_KONTROLSUZ, KullaniciYetkileri.DEPOLAR_ARASI_NAKLIYE_KABUL });
             Assert.Equal(7, frmGiris.kullaniciVarsayilanDepoNo);
             Assert.Equal("C", frmGiris.kullaniciVarsayilanReyonNo);
         }
