@@ -73,6 +73,7 @@ namespace WelvaNex
                     DateTime dttarih = DateTime.Parse(tarih1);
 
                     string ret;
+                    int deneme = 0;
                     do
                     {
                         ret = ws.OffLineSayimAktar(
@@ -84,17 +85,21 @@ namespace WelvaNex
                             depo,
                             adres,
                             dttarih, 1/*miktar*/);
-                    } while (ret == "-1");
+                    } while (ret == "-1" && ++deneme < 3);
+                    if (ret == "-1")
+                        throw new Exception("Sistem sayımı kabul etmedi. Barkod : " + barkod);
                 };
 
                 Reader.Close();
+                new SqlCeCommand("UPDATE SAYIM SET AKTARILDI=1 WHERE AKTARILDI=0 AND ONAY=1", conn).ExecuteNonQuery();
                 conn.Close();
                 conn.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
                 conn.Close();
                 conn.Dispose();
+                MessageBox.Show("Sayım aktarılamadı." + '\n' + ex.Message);
             }
             Cursor.Current = Cursors.Default;
         }

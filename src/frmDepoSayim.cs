@@ -62,7 +62,7 @@ namespace WelvaNex
 				Islemler.sqlCalistir("ALTER TABLE SAYIM ADD COLUMN ONAY INT NULL",false,frmGiris.connectionStringCESirket);
 			}
 			
-			int evraksira= int.Parse(System.DateTime.Today.Year.ToString()+System.DateTime.Today.Month.ToString()+System.DateTime.Today.Day.ToString()+islemYapilanDepoNo);
+			long evraksira= long.Parse(System.DateTime.Today.Year.ToString()+System.DateTime.Today.Month.ToString("00")+System.DateTime.Today.Day.ToString("00")+islemYapilanDepoNo);
 			dtEvrakTarihi.Value=System.DateTime.Today;
 			txtEvrakSira.Text=evraksira.ToString();
 			DepolariYukle();
@@ -76,7 +76,7 @@ namespace WelvaNex
 			}
 			
 			for (int i=0;i<cmbDepo.Items.Count;i++) {
-				if (cmbDepo.Items[i].ToString().Contains(frmGiris.kullaniciVarsayilanDepoNo.ToString()+";")) {
+				if (cmbDepo.Items[i].ToString().StartsWith(frmGiris.kullaniciVarsayilanDepoNo.ToString()+";")) {
 					cmbDepo.SelectedIndex=i;
 					break;
 				}
@@ -91,7 +91,7 @@ namespace WelvaNex
 			string stmp=ss[0];
 			islemYapilanDepoNo=int.Parse(stmp);
 			
-			int evraksira= int.Parse(System.DateTime.Today.Year.ToString()+System.DateTime.Today.Month.ToString()+System.DateTime.Today.Day.ToString()+islemYapilanDepoNo);
+			long evraksira= long.Parse(System.DateTime.Today.Year.ToString()+System.DateTime.Today.Month.ToString("00")+System.DateTime.Today.Day.ToString("00")+islemYapilanDepoNo);
 			txtEvrakSira.Text=evraksira.ToString();
 		}
 		
@@ -338,17 +338,21 @@ namespace WelvaNex
 						yilsrt=string.Format("{0:yyyy-MM-dd}",read["TARIH"]);
 						DateTime TARIH2=DateTime.Parse(yilsrt);
 
+						int deneme=0;
 						while (ws.OffLineSayimAktar(frmGiris.terminalNo,frmGiris.kullaniciAdi,frmGiris.sifre,EVRAKSIRA,BARKOD,DEPOKODU,ADRESKODU,TARIH2,1)=="-1") {
+							if (++deneme>=3) throw new Exception("Sistem sayımı kabul etmedi. Barkod : "+BARKOD);
 						}
 					}
 
 					read.Close();
+					new SqlCeCommand("UPDATE SAYIM SET AKTARILDI=1 WHERE AKTARILDI=0 AND ONAY=1",conn).ExecuteNonQuery();
 
 					conn.Close();
 					conn.Dispose();				
-				} catch {
+				} catch (Exception ex) {
 					conn.Close();
 					conn.Dispose();
+					MessageBox.Show("Sayım aktarılamadı.\n"+ex.Message);
 				}	
 				System.Windows.Forms.Cursor.Current=Cursors.Default;
 			}

@@ -378,6 +378,7 @@ namespace WelvaNex
                 if (DateTime.Today.Year < 2020)
                 {
                     MessageBox.Show("Cihazınızın tarihi yanlış düzeltme yapmadan giremezsiniz.!!!\nCihazınızın tarihini düzeltin....");
+                    btnGiris.Enabled = false;
                     return;
                 }
                 lblVersiyon.Text = programVersiyonu;
@@ -413,9 +414,9 @@ namespace WelvaNex
                 connectionStringCESirket = "Data Source=" + dbKlasorYolu + @"" + veriTabaniAdi + ".sdf";
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Veritabanı adı okunamadı.\n" + ex.Message);
             }
         }
 
@@ -441,9 +442,10 @@ namespace WelvaNex
             }
             else
             {
+                TextReader Okuyucu = null;
                 try
                 {
-                    TextReader Okuyucu = new StreamReader(kurulumPath);
+                    Okuyucu = new StreamReader(kurulumPath);
                     WebServisUrl = Okuyucu.ReadLine().Trim();
                     terminalNo = Okuyucu.ReadLine().Trim();
                     lblTerminalNumarasi.Text = terminalNo;
@@ -462,6 +464,7 @@ namespace WelvaNex
                 }
                 catch (Exception ex)
                 {
+                    if (Okuyucu != null) Okuyucu.Close();
                     System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
                 }
             }
@@ -550,7 +553,7 @@ namespace WelvaNex
 
         private void txtSifre_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == System.Windows.Forms.Keys.Enter)
+            if (e.KeyCode == System.Windows.Forms.Keys.Enter && btnGiris.Enabled)
             {
                 btnGiris_Click(sender, e);
             }

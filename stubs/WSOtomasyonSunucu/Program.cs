@@ -130,9 +130,15 @@ namespace WSOtomasyonSunucu
                         kurulum.Tables.Add(veri.Tables[ad].Copy());
                     return kurulum;
                 case "OffLineSayimAktar":
-                    // Refuses with "0": the client sends again for as long as it gets "-1".
+                    // Refuses a wrong user with "0", and with "-1", on which the client sends
+                    // again, a count of a barcode that the data file doesn't hold.
                     if (!KullaniciDogru(veri, parametre["kullaniciAdi"], parametre["sifre"]))
                         return "0";
+                    bool barkodVar = false;
+                    foreach (DataRow satir in veri.Tables["BARKOD_TANIMLARI"].Rows)
+                        if (satir["bar_kodu"].ToString() == parametre["barkod"]) barkodVar = true;
+                    if (!barkodVar)
+                        return "-1";
                     string sayim = "terminal " + parametre["terminalNo"] + ", user " + parametre["kullaniciAdi"] + ", document " + parametre["evrakSira"]
                         + ", depot " + parametre["depoKodu"] + ", address " + parametre["adresKodu"] + ", barcode " + parametre["barkod"]
                         + ", date " + parametre["tarih"] + ", quantity " + parametre["miktar"];

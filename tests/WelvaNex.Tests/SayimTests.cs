@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -65,9 +66,11 @@ namespace WelvaNex.Tests
             using (frmDepoSayim frm = SayimAc())
             using (Diyaloglar diyaloglar = new Diyaloglar())
             {
-                string gun = DateTime.Today.Year.ToString() + DateTime.Today.Month + DateTime.Today.Day;
+                string gun = DateTime.Today.ToString("yyyyMMdd");
                 Assert.Equal("2;SATIS DEPOSU", Alan<ComboBox>(frm, "cmbDepo").Text);
                 Assert.Equal(gun + "2", Alan<intTextBox>(frm, "txtEvrakSira").Text);
+                Alan<ComboBox>(frm, "cmbDepo").SelectedIndex = Alan<ComboBox>(frm, "cmbDepo").Items.Add("1000;YEDEK DEPO");
+                Assert.Equal(gun + "1000", Alan<intTextBox>(frm, "txtEvrakSira").Text);
                 Alan<ComboBox>(frm, "cmbDepo").SelectedIndex = 0;
                 Assert.Equal(gun + "1", Alan<intTextBox>(frm, "txtEvrakSira").Text);
 
@@ -166,11 +169,37 @@ namespace WelvaNex.Tests
             {
                 menu.Show();
                 Cagir(menu, "btnYarimEvraklariGonder_Click");
+                Cagir(menu, "btnYarimEvraklariGonder_Click");
             }
             Assert.Equal(2, sunucu.alinanSayimlar.Count);
             Assert.Contains("user ahmet,", sunucu.alinanSayimlar[0]);
             Assert.Contains("depot 2, address A-01-01, barcode 8690000000011", sunucu.alinanSayimlar[0]);
-            Assert.Equal(3, Sayi("SELECT COUNT(*) FROM SAYIM WHERE AKTARILDI=0"));
+            Assert.Equal(1, Sayi("SELECT COUNT(*) FROM SAYIM WHERE AKTARILDI=0"));
+        }
+
+        [Fact]
+        public void Sistemin_kabul_etmedigi_sayim_uc_denemede_birakilir_ve_bildirilir()
+        {
+            using (frmDepoSayim frm = SayimAc())
+            using (Diyaloglar diyaloglar = new Diyaloglar())
+            {
+                Okut(frm, "txtHizliAdresKodu", "A-01-01");
+                Okut(frm, "txtBarkodHizliSayim", "8690000000011");
+                Cagir(frm, "btnHizliSayimBitir_Click");
+                Onayla(frm, "1");
+            }
+            File.WriteAllText(veriDosyasi, File.ReadAllText(veriDosyasi).Replace("8690000000011", "8690000000099"));
+            // Without a limit the send would never end: after 3 s the barcode is known again, so such a run ends and fails.
+            using (new System.Threading.Timer(_ => File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ornekVeri.xml"), veriDosyasi, true), null, 3000, -1))
+            using (frmAnaMenu menu = new frmAnaMenu())
+            using (Diyaloglar diyaloglar = new Diyaloglar())
+            {
+                menu.Show();
+                Cagir(menu, "btnYarimEvraklariGonder_Click");
+                Assert.Equal(new[] { "Sayım aktarılamadı.\nSistem sayımı kabul etmedi. Barkod : 8690000000011" }, diyaloglar.gorulenler);
+            }
+            Assert.Empty(sunucu.alinanSayimlar);
+            Assert.Equal(1, Sayi("SELECT COUNT(*) FROM SAYIM WHERE AKTARILDI=0 AND ONAY=1"));
         }
 
         [Fact]
