@@ -39,8 +39,7 @@ namespace WelvaNex
         private void SayimEvraginiAktar()
         {
             #region
-            bool wbosrvTest = Islemler.WebServisBaglantiTesti();
-            if (wbosrvTest == false)
+            if (!Islemler.WebServisBaglantiTesti())
             {
                 MessageBox.Show("Sistem ile bağlantı kurulamıyor." + '\n' + "İşlem yapamazsınız!");
                 return;

@@ -87,9 +87,7 @@ namespace WelvaNex
 		
 		private void cmbDepo_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string[] ss=cmbDepo.Text.Split(';');
-			string stmp=ss[0];
-			islemYapilanDepoNo=int.Parse(stmp);
+			islemYapilanDepoNo=int.Parse(cmbDepo.Text.Split(';')[0]);
 			
 			long evraksira= long.Parse(System.DateTime.Today.Year.ToString()+System.DateTime.Today.Month.ToString("00")+System.DateTime.Today.Day.ToString("00")+islemYapilanDepoNo);
 			txtEvrakSira.Text=evraksira.ToString();
@@ -174,7 +172,6 @@ namespace WelvaNex
 				}
 			}
 			
-			long gotmem=GC.GetTotalMemory(false);
 			GC.SuppressFinalize(this);
 		}
 		

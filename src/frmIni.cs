@@ -58,7 +58,7 @@ namespace WelvaNex
             // is selected for retyping.
             if (txtIpAdresi.Text == ""){return;}
             if (txtTerminalID.Text == ""){return;}
-            if (!txtIpAdresi.Text.ToString().Contains(".")) 
+            if (!txtIpAdresi.Text.Contains(".")) 
             {
                 txtIpAdresi.SelectAll();
                 txtIpAdresi.Focus();
