@@ -89,13 +89,11 @@ namespace WelvaNex
         {
             // A fresh proxy is built on each call and takes its address from
             // frmGiris.WebServisUrl, so that URL must already be set.
-            WSOtomasyon.WebService servicee = new WSOtomasyon.WebService();
-            servicee.Url = WelvaNex.frmGiris.WebServisUrl;
-            DataSet dsYetki = new DataSet();
+            WSOtomasyon.WebService ws = new WSOtomasyon.WebService();
+            ws.Url = WelvaNex.frmGiris.WebServisUrl;
 
-            // The login name is the only key sent; the returned DataSet replaces the one created
-            // just above.
-            dsYetki = servicee.KullaniciYetkileriniYukle(frmGiris.kullaniciAdi);
+            // The login name is the only key sent.
+            DataSet dsYetki = ws.KullaniciYetkileriniYukle(frmGiris.kullaniciAdi);
 
             // Without an MBTYETKILER table the method returns before the override for user "1",
             // leaving every permission and both defaults as they were.

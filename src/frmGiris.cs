@@ -334,7 +334,7 @@ namespace WelvaNex
         public static string terminalNo = "";
         public static string programAdi = "Norvelia Depo Otomasyonu";
         public static string kullaniciAdi = "";
-        public static string GetDeviceID = "";
+        public static string deviceID = "";
         public static string sifre = "";
         public static int kullaniciVarsayilanDepoNo = 1;
         public static string kullaniciVarsayilanReyonNo = "1";
@@ -354,7 +354,7 @@ namespace WelvaNex
             {
                 pictureBoxUstLogo.Image = new Bitmap("logo.png");
             }
-            GetDeviceID = Islemler.GetDeviceID();
+            deviceID = Islemler.GetDeviceID();
 
             iniOku();
 
@@ -406,7 +406,6 @@ namespace WelvaNex
 
         private void veriTabaniAdiOku()
         {
-            string exeDirectory = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
             try
             {
                 veriTabaniAdi = islemler.VeriTabaniAdi();
@@ -437,8 +436,8 @@ namespace WelvaNex
                 Yazici.Close();
                 Yazici = null;
                 MessageBox.Show("İni Dosyası İlk Kez Oluşturuldu. Konfigüre Ediniz.");
-                frmIni frm2 = new frmIni();
-                frm2.ShowDialog();
+                frmIni frm = new frmIni();
+                frm.ShowDialog();
             }
             else
             {
@@ -465,7 +464,7 @@ namespace WelvaNex
                 catch (Exception ex)
                 {
                     if (Okuyucu != null) Okuyucu.Close();
-                    System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
                 }
             }
         }
