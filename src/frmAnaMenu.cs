@@ -68,8 +68,8 @@ namespace WelvaNex
                     depo = Reader["DEPOKODU"].ToString(); 
                     evraksira = Reader["EVRAKSIRA"].ToString();
 
-                    string tarih1 = string.Format("{0:yyyy-MM-dd}", Reader["TARIH"]);
-                    DateTime dttarih = DateTime.Parse(tarih1);
+                    string tarihMetni = string.Format("{0:yyyy-MM-dd}", Reader["TARIH"]);
+                    DateTime dttarih = DateTime.Parse(tarihMetni);
 
                     string ret;
                     int deneme = 0;

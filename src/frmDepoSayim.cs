@@ -331,12 +331,12 @@ namespace WelvaNex
 						BARKOD=read["BARKOD"].ToString();
 						ADRESKODU=read["ADRESKODU"].ToString();
 						DEPOKODU=read["DEPOKODU"].ToString();
-						string yilsrt;
-						yilsrt=string.Format("{0:yyyy-MM-dd}",read["TARIH"]);
-						DateTime TARIH2=DateTime.Parse(yilsrt);
+						string tarihMetni;
+						tarihMetni=string.Format("{0:yyyy-MM-dd}",read["TARIH"]);
+						DateTime TARIH=DateTime.Parse(tarihMetni);
 
 						int deneme=0;
-						while (ws.OffLineSayimAktar(frmGiris.terminalNo,frmGiris.kullaniciAdi,frmGiris.sifre,EVRAKSIRA,BARKOD,DEPOKODU,ADRESKODU,TARIH2,1)=="-1") {
+						while (ws.OffLineSayimAktar(frmGiris.terminalNo,frmGiris.kullaniciAdi,frmGiris.sifre,EVRAKSIRA,BARKOD,DEPOKODU,ADRESKODU,TARIH,1)=="-1") {
 							if (++deneme>=3) throw new Exception("Sistem sayımı kabul etmedi. Barkod : "+BARKOD);
 						}
 					}
